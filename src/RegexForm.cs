@@ -51,6 +51,9 @@ namespace RegExBuilder
         {
             InitializeComponent();
 
+            // SetDirty builds the window title from this value.
+            sAppName = this.Text;
+
             // Sizes are in pixels, so the box height does not follow the system DPI font scaling.
             this.rtbRegex.Font = new Font(FontFamily.GenericMonospace, 14, FontStyle.Regular, GraphicsUnit.Pixel);
 
@@ -106,9 +109,6 @@ namespace RegExBuilder
             CreateExamplesMenu(Application.CommonAppDataPath + "\\..\\Examples");
 
             CreateCommonExpressionsMenu(Application.CommonAppDataPath + "\\..\\Expressions");
-
-            // SetDirty builds the window title from this value.
-            sAppName = this.Text;
         }
 
         public string GetRegularExpressionAsString()
@@ -834,7 +834,7 @@ namespace RegExBuilder
                 |(this.checkSingleline.Checked?1:0)<<4
                 |(this.checkECMAScript.Checked?1:0)<<5
                 |(this.checkIgnoreCase.Checked?1:0)<<6
-                |(this.checkIgnoreWhitespace.Checked?1:0)<<7;
+                |(this.checkMultiline.Checked?1:0)<<7;
 
             return n;
         }
@@ -851,7 +851,7 @@ namespace RegExBuilder
              this.checkSingleline.Checked =  (nOptionMask&16) != 0;
              this.checkECMAScript.Checked =  (nOptionMask&32) != 0;
              this.checkIgnoreCase.Checked =  (nOptionMask&64) != 0;
-             this.checkIgnoreWhitespace.Checked =  (nOptionMask&128) != 0;
+             this.checkMultiline.Checked =  (nOptionMask&128) != 0;
         }
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
@@ -866,7 +866,7 @@ namespace RegExBuilder
             checkSingleline.Checked=false;
             checkECMAScript.Checked=false;
             checkIgnoreCase.Checked=false;
-            checkIgnoreWhitespace.Checked = false;
+            checkMultiline.Checked = false;
 
             sCurrentFileName = "";
         }
