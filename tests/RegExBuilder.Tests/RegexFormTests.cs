@@ -160,7 +160,6 @@ namespace RegExBuilder.Tests
         [Fact]
         public void Highlighting_ColoursEveryMatchAndTheSelectedOne()
         {
-            Target.Select(4, 2);
             Matches.Items[2].Selected = true;
 
             Assert.Equal(Color.Blue, ColourAt(1));
