@@ -18,8 +18,8 @@ namespace RegExBuilder
 
 
         /// <summary>
-        /// This holds the last successful result, and it stays null until a valid non-empty pattern
-        /// has been run. Row i in lvMatches is matches[i].
+        /// This holds the result of the current pattern, and it is null while the pattern is
+        /// invalid or empty. Row i in lvMatches is matches[i].
         /// </summary>
         private MatchCollection matches;
 
@@ -272,6 +272,7 @@ namespace RegExBuilder
             catch ( ArgumentException e)
             {
                 ResetHighlight();
+                matches = null;
                 this.lvMatches.Items.Clear();
                 this.lvNames.Items.Clear();
                 this.rtbRegex.BackColor = Color.LightPink;
@@ -301,6 +302,7 @@ namespace RegExBuilder
             if (s.Length == 0)
             {
                 ResetHighlight();
+                matches = null;
                 this.lvMatches.Items.Clear();
                 this.lvNames.Items.Clear();
                 bProcessing = false;
@@ -775,9 +777,9 @@ namespace RegExBuilder
             }
 
             // The tag carries the file: prefix, and it is stripped to get the path.
-            // sCurrentFileName is not changed, so Save still targets the previous file, or asks
-            // for one.
+            // An example is not the user's file, so Save asks for one.
             openRegEx(ExtractFileName((string)((ToolStripMenuItem)sender).Tag));
+            sCurrentFileName = "";
             SetDirty(false);
         }
 
@@ -799,8 +801,8 @@ namespace RegExBuilder
 
         private bool CheckSaveDoc()
         {
-            // Only Yes and No let the caller continue. Cancel or closing the box stops the
-            // caller's action.
+            // Only No, or Yes with the work saved, lets the caller continue. Cancel, closing the
+            // box or a save that did not happen stops the caller's action.
             if (bDirty)
             {
                  DialogResult r = MessageBox.Show(this, "Do you want to save the current expression? (even if you don't save it, it will be saved and reloaded as the default expression the next time you start RegExBuilder.)", "Save Work?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -809,8 +811,7 @@ namespace RegExBuilder
                 {
                     case DialogResult.Yes:
                         saveToolStripMenuItem_Click(null, null);
-                        SetDirty(false);
-                        return true;
+                        return !bDirty;
                     case DialogResult.No:
                         return true;
                     case DialogResult.Cancel:
@@ -856,6 +857,12 @@ namespace RegExBuilder
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // if dirty, ask if they wish to save work first...
+            if (!CheckSaveDoc())
+            {
+                return;
+            }
+
             this.rtbTargetText.Text = "";
             this.rtbRegex.Text = "";
 
@@ -979,9 +986,12 @@ namespace RegExBuilder
             // cancels the close if we say so..
             e.Cancel = !CheckSaveDoc();
 
-            // no matter what, save the last state of the application here...
-
-            saveRegEx(Application.CommonAppDataPath+"\\..\\Examples\\LastExpression.xml");
+            // saved or not, save the last state of the application here once the window closes.
+            // A cancelled close keeps the document's own file name and dirty state...
+            if (!e.Cancel)
+            {
+                saveRegEx(Application.CommonAppDataPath+"\\..\\Examples\\LastExpression.xml");
+            }
             
         }
 

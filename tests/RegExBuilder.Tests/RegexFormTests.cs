@@ -71,10 +71,16 @@ namespace RegExBuilder.Tests
         {
             Pattern.Text = @"h\w+";
 
-            // Cancel keeps the window open, though the last expression is saved...
+            // Cancel keeps the window open and the document unsaved, and so does cancelling the
+            // Save As that Yes starts...
             Driver.OnDialog(Driver.Press("Cancel"));
             form.Close();
             Assert.True(form.Visible);
+            Assert.Equal("RegExBuilder*", form.Text);
+            Driver.OnDialog(Driver.Press("Yes"), Driver.Press("Cancel"));
+            form.Close();
+            Assert.True(form.Visible);
+            Assert.Equal("RegExBuilder*", form.Text);
 
             Driver.OnDialog(Driver.Press("No"));
             Pattern.Text = @"h\w+=";
@@ -99,6 +105,12 @@ namespace RegExBuilder.Tests
             Assert.Equal("Not enough )'s.", Status);
             Assert.Equal(Color.LightPink, Pattern.BackColor);
             Assert.Empty(Matches.Items);
+
+            // leaving the target text highlights no match of the earlier pattern...
+            Target.Focus();
+            Pattern.Focus();
+            Driver.Wait(100);
+            Assert.Equal(Target.ForeColor, ColourAt(1));
         }
 
         [Fact]
@@ -210,6 +222,13 @@ namespace RegExBuilder.Tests
             Driver.Click(form, "saveToolStripMenuItem");
             Assert.Equal("RegExBuilder", form.Text);
 
+            // New asks before it drops unsaved work...
+            Pattern.Text = @"h\w+=";
+            Driver.OnDialog(Driver.Press("Cancel"));
+            Driver.Click(form, "newToolStripMenuItem");
+            Assert.Equal(@"h\w+=", Pattern.Text);
+
+            Driver.OnDialog(Driver.Press("No"));
             Driver.Click(form, "newToolStripMenuItem");
             Assert.Equal("", Pattern.Text);
             Assert.Equal("", Target.Text);
@@ -225,6 +244,12 @@ namespace RegExBuilder.Tests
 
             // now Save writes that file without asking...
             Pattern.Text = @"d\w+";
+            Driver.Click(form, "saveToolStripMenuItem");
+            Assert.Equal(@"d\w+", new RegExDoc(sPath).sRegEx);
+
+            // an example is no file of the user's, so Save asks for a name again...
+            Driver.Click(form, "examplesToolStripMenuItem", "Default");
+            Driver.OnDialog(Driver.Press("Cancel"));
             Driver.Click(form, "saveToolStripMenuItem");
             Assert.Equal(@"d\w+", new RegExDoc(sPath).sRegEx);
         }
