@@ -1138,7 +1138,7 @@ namespace RegExBuilder {
             this.aboutRegExBuilderToolStripMenuItem.Name = "aboutRegExBuilderToolStripMenuItem";
             this.aboutRegExBuilderToolStripMenuItem.Size = new System.Drawing.Size(245, 22);
             this.aboutRegExBuilderToolStripMenuItem.Text = "About RegExBuilder";
-            this.aboutRegExBuilderToolStripMenuItem.Click += new System.EventHandler(this.button3_Click);
+            this.aboutRegExBuilderToolStripMenuItem.Click += new System.EventHandler(this.aboutRegExBuilderToolStripMenuItem_Click);
             // 
             // splitContainerMain
             // 

@@ -671,7 +671,7 @@ namespace RegExBuilder
         {
             AdjustMatchNameColumnSizes();
         }
-        private void button3_Click(object sender, EventArgs e)
+        private void aboutRegExBuilderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             LORVENEXAboutBox about = new LORVENEXAboutBox();
             about.ShowDialog();
