@@ -151,7 +151,7 @@ namespace RegExBuilder
                 return false;
             }
 
-            FileInfo fi = (FileInfo)infos[0];
+            FileInfo fi = infos[0];
             openRegEx(strPath + "\\" + fi.Name);
             return true;
         }
@@ -257,7 +257,7 @@ namespace RegExBuilder
                         | (this.checkMultiline.Checked ? RegexOptions.Multiline : 0)
                         | (this.checkRightToLeft.Checked ? RegexOptions.RightToLeft : 0)
                         | (this.checkSingleline.Checked ? RegexOptions.Singleline : 0)
-                    ); ;
+                    );
                 }
                 else
                 {
@@ -265,7 +265,7 @@ namespace RegExBuilder
                     (this.checkECMAScript.Checked ? RegexOptions.ECMAScript : 0)
                     | (this.checkIgnoreCase.Checked ? RegexOptions.IgnoreCase : 0)
                     | (this.checkMultiline.Checked ? RegexOptions.Multiline : 0)
-                    ); ;
+                    );
                 }
             }
 
